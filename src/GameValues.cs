@@ -1,0 +1,4 @@
+public static class GameValues
+{
+	public static int Money;
+}
