@@ -23,6 +23,7 @@ public class HoleController : MonoBehaviour
     {
         gameObject.SetActive(true);
         Label.text = text;
+        CGroup.DOKill();
         // Reset to zero so every Show fades in from fully transparent, even after an unfinished
         // fade.
         CGroup.alpha = 0;

@@ -1,4 +1,4 @@
-// Stand-ins for DOTween (no frames here: a fade sets its end value, its completion runs at once), SPAndroidShare (writes shared.png), Unity Ads (plays no ad, reports Finished) and Amplitude (prints the event).
+// Stand-ins for DOTween (no frames: fades end at once), SPAndroidShare (writes shared.png), Unity Ads (reports Finished), Amplitude (prints events).
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -13,6 +13,7 @@ namespace DG.Tweening
 	public static class ShortcutExtensions
 	{
 		public static Tweener DOFade(this CanvasGroup target, float endValue, float duration) { target.alpha = endValue; return new Tweener(); }
+		public static int DOKill(this CanvasGroup target) => 0;
 	}
 }
 
