@@ -7,10 +7,10 @@ public class Sharer : MonoBehaviour
     Debug.Log("Waited");
         Texture2D texture=new Texture2D(tex.width,tex.height,tex.format,false);
         texture.LoadRawTextureData(tex.GetRawTextureData());
-        byte[] myByteArray=texture.EncodeToPNG();
+        byte[] pngBytes=texture.EncodeToPNG();
         // The PNG bytes no longer need the copy, so it is freed before sharing.
         Destroy(texture);
-        SPAndroidShare.ShareByteArray(myByteArray, title, text, false);
+        SPAndroidShare.ShareByteArray(pngBytes, title, text, false);
     }
 }
 }
