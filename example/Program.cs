@@ -1,4 +1,4 @@
-// The start: plays the engine's part and triggers each job once.
+// Example: plays the engine's part and runs each script once.
 using System;
 using Dordevel.Social;
 using UnityEngine;
